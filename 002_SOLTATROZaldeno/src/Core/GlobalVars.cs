@@ -11,7 +11,7 @@ namespace SOLTATRO.Zaldeno.Core
     {
         public static Boolean SiModoDesarrollo { get; set; }
         public static Boolean SI_MODO_DEBUG { get; set; }
-        public static String URL_SERVICIO_LICENCIAS { get { return "http://licencias.example:9000/SistemaImpresionLicencias_SC.asmx"; } }
+        public static String URL_SERVICIO_LICENCIAS { get { return ConfigurationManager.AppSettings["URL_SERVICIO_LICENCIAS"] ?? "http://licencias.example:9000/SistemaImpresionLicencias_SC.asmx"; } }
         /// <summary>
         /// Flag polled to stop a running print batch; static, so it is shared by all windows.
         /// </summary>
