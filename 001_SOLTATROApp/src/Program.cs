@@ -81,7 +81,7 @@ namespace SOLTATRO_App
             catch (Exception ex)
             {
                 // Logs the outer message and, if present, the inner exception's message.
-                Logguer.Log(ex.Message + "| " + (ex.InnerException != null ? ex.InnerException.Message : string.Empty), Logguer.LogTypeEnum.ERROR);
+                Logguer.Log(ex.Message + "| " + (ex.InnerException != null ? ex.InnerException.Message : string.Empty), Logguer.LogTypeEnum.Error);
                 Application.Exit();
             }
 		}

@@ -1,6 +1,7 @@
 // Plain stand-in for the card printer SDK's job interface (ZMOTIFPRINTERLib). There is no device
-// behind it: a job opens on a printer name, takes the graphic layers, "prints" them by keeping
-// them, and then reports that job done_ok through GetJobStatus. Only the members the library calls.
+// behind it: a job opens on a printer name, takes the graphic layers, prints them and then
+// reports that job done_ok through GetJobStatus (cancelled with no layers, an error on a
+// closed job). Only the members the library calls.
 using System.Collections.Generic;
 
 namespace ZMOTIFPRINTERLib
@@ -69,7 +70,7 @@ namespace ZMOTIFPRINTERLib
         public void PrintGraphicsLayers(short copies, out int actionID)
         {
             actionID = trabajos.Count + 1;
-            trabajos[actionID] = layers.Count > 0 && IsOpen ? "done_ok" : "cancelled_by_user";
+            trabajos[actionID] = !IsOpen ? "error_printer_not_open" : layers.Count == 0 ? "cancelled_no_layers" : "done_ok";
         }
 
         public void ClearGraphicsLayers()
@@ -78,7 +79,7 @@ namespace ZMOTIFPRINTERLib
         }
 
         /// <summary>A job this stand-in never issued stays "in_progress".</summary>
-        public virtual short GetJobStatus(int actionID, out string uuidJob, out string printingStatus, out string cardPosition, out int errorCode, out int copiesCompleted, out int copiesRequested, out string magStatus, out string contactStatus, out string contactlessStatus)
+        public short GetJobStatus(int actionID, out string uuidJob, out string printingStatus, out string cardPosition, out int errorCode, out int copiesCompleted, out int copiesRequested, out string magStatus, out string contactStatus, out string contactlessStatus)
         {
             string estado;
             printingStatus = trabajos.TryGetValue(actionID, out estado) ? estado : "in_progress";

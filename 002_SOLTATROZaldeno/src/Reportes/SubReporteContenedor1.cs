@@ -21,10 +21,10 @@ namespace SOLTATRO.Zaldeno.Reportes
         {
             InitializeComponent();
 
-            // The icon path is the DOMAIN_NAME_FOLDER setting plus "\Resources\" plus item.Icono;
-            // the file must exist there.
+            // The icon path is the Resources folder under the DOMAIN_NAME_FOLDER setting, plus
+            // item.Icono; the file must exist there.
             if (item != null && !string.IsNullOrEmpty(item.Icono))
-                Icono.Image = Image.FromFile(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString() + "\\Resources\\" + item.Icono);
+                Icono.Image = Image.FromFile(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono));
             else
                 Icono.Image = null;
 

@@ -448,7 +448,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 {
                     Directory.CreateDirectory(path);
                 }
-                path = path + "\\" + "frente" + DateTime.Now.Ticks + ".bmp";
+                path = Path.Combine(path, "frente" + DateTime.Now.Ticks + ".bmp");
                 var efeito = new PdfExport();
                 efeito.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
                 image.Save(path, ImageFormat.Bmp);
@@ -489,7 +489,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 {
                     Directory.CreateDirectory(path);
                 }
-                path = path + "\\" + "frente" + DateTime.Now.Ticks + ".bmp";
+                path = Path.Combine(path, "frente" + DateTime.Now.Ticks + ".bmp");
                 var efeito = new PdfExport();
                 efeito.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
                 image.Save(path, ImageFormat.Bmp);
@@ -527,7 +527,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 {
                     Directory.CreateDirectory(path);
                 }
-                path = path + "\\" + "dorso" + DateTime.Now.Ticks + ".bmp";
+                path = Path.Combine(path, "dorso" + DateTime.Now.Ticks + ".bmp");
                 image.Save(path, ImageFormat.Bmp);
                 var efeito = new PdfExport();
                 efeito.Export(dorsoReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "dorso" + DateTime.Now.Ticks + ".pdf");
