@@ -16,9 +16,6 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
 
         public void Export(SectionDocument document, string filePath)
         {
-            // The callers build paths with "\"; on a system whose separator is "/" it is one too.
-            if (Path.DirectorySeparatorChar == '/')
-                filePath = filePath.Replace('\\', '/');
             using (var pdf = new PdfDocument())
             {
                 foreach (var pagina in document.Pages)
