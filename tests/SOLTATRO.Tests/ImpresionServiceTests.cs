@@ -42,6 +42,29 @@ namespace SOLTATRO.Tests
             }
         }
 
+        [Fact]
+        public void EnModoDesarrolloLasImagenesTambienSeGuardanEnPathLicencia()
+        {
+            var carpeta = ConfigurationManager.AppSettings["PATH_LICENCIA"];
+            if (Directory.Exists(carpeta))
+                Directory.Delete(carpeta, true);
+            var licencia = ImpresionService.Fill(TramiteService.PendientesDeImpresion(Cel, null, null)[0]);
+            GlobalVars.SiModoDesarrollo = true;
+            try
+            {
+                ImpresionService.GetFrenteColor(licencia);
+                ImpresionService.GetFrenteBlack(licencia);
+                ImpresionService.GetDorso(licencia);
+            }
+            finally
+            {
+                GlobalVars.SiModoDesarrollo = false;
+            }
+
+            Assert.Equal(3, Directory.GetFiles(carpeta, "*.bmp").Length);
+            Assert.Equal(3, Directory.GetFiles(carpeta, "*.pdf").Length);
+        }
+
         private static Tramite ConClases(params string[] subcodigos)
         {
             return new Tramite
@@ -73,7 +96,8 @@ namespace SOLTATRO.Tests
         public void ElReporteDeImpresionSeExportaEnPdfBajoDomainNameFolder()
         {
             var carpeta = Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"], "ReporteImpresion");
-            var antes = Directory.Exists(carpeta) ? Directory.GetFiles(carpeta, "*.pdf").Length : 0;
+            if (Directory.Exists(carpeta))
+                Directory.Delete(carpeta, true);
             var reporte = new ReporteImpresion(Cel.Nombre) { NumeroReporte = "7", Usuario = Sesion.NombreUsuario };
             var tramites = TramiteService.ConsultarTramitesImpresosSinEnviar(Cel, null, null, null, null, null);
             reporte.TramitesOK.Add(tramites[0]);
@@ -83,8 +107,7 @@ namespace SOLTATRO.Tests
             var documento = ImpresionService.GenerarReporteImpresion(reporte);
 
             Assert.NotEmpty(documento.Pages);
-            var pdf = Directory.GetFiles(carpeta, "*.pdf").OrderBy(File.GetLastWriteTime).Last();
-            Assert.True(Directory.GetFiles(carpeta, "*.pdf").Length > antes || File.GetLastWriteTime(pdf) > DateTime.Now.AddMinutes(-1));
+            var pdf = Assert.Single(Directory.GetFiles(carpeta, "*.pdf"));
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4));
         }
 
