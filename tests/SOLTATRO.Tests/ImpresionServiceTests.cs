@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using SOLTATRO.Zaldeno.Core;
 using SOLTATRO.Zaldeno.Services;
+using LicenciasService;
 using Xunit;
 
 namespace SOLTATRO.Tests
@@ -120,7 +121,7 @@ namespace SOLTATRO.Tests
 
             Assert.NotEmpty(ImpresionService.ImprimirRemitoDeEntregaDeImpresion(remito).Pages);
 
-            var cels = TramiteService.ConsultarCantidadDeTramitesPorEstadosYCentroDTO(new List<string> { Pendiente });
+            var cels = TramiteService.ConsultarCantidadDeTramitesPorEstadosYCentroDTO(new List<string> { EstadosTramite.Pendiente });
             Assert.NotEmpty(ImpresionService.GenerarReporteOrganizadorDeTareas(cels).Pages);
             RemitoService.BorrarRemito(remito);
         }

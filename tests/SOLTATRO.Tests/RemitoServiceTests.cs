@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using SOLTATRO.Zaldeno.Core;
 using SOLTATRO.Zaldeno.Services;
+using LicenciasService;
 using Xunit;
 
 namespace SOLTATRO.Tests
@@ -28,7 +29,7 @@ namespace SOLTATRO.Tests
 
             RemitoService.CerrarRemito(remito, new byte[] { 1, 2, 3 });
 
-            var cerrado = Assert.Single(RemitoService.ConsultarRemitos(Cel, null, null, null, remito.NumeroRemito, RemitoCerrado));
+            var cerrado = Assert.Single(RemitoService.ConsultarRemitos(Cel, null, null, null, remito.NumeroRemito, Servicio.RemitoCerrado));
             Assert.Equal(remito.NumeroRemito, cerrado.NumeroRemito);
             var ex = Assert.Throws<Exception>(() => RemitoService.BorrarRemito(cerrado));
             Assert.Equal("Ocurrio un error en el servicio, contactese con el administrador.", ex.Message);
@@ -51,7 +52,7 @@ namespace SOLTATRO.Tests
         {
             var estados = RemitoService.ObtenerEstadosRemito();
 
-            Assert.Contains(estados, e => e.Codigo == RemitoCerrado);
+            Assert.Contains(estados, e => e.Codigo == Servicio.RemitoCerrado);
             Assert.True(estados.Count >= 2);
         }
     }

@@ -18,9 +18,6 @@ namespace SOLTATRO.Tests
     {
         public const string Usuario = "operador";
         public const string Clave = "clave123";
-        public const string Pendiente = "PENDIENTE_IMPRESION";
-        public const string Impreso = "IMPRESO_SIN_ENVIAR";
-        public const string RemitoCerrado = "CERRADO";
 
         protected LicenciasService.Servidor Servidor { get; private set; }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SOLTATRO.Zaldeno.Core;
 using SOLTATRO.Zaldeno.Services;
+using LicenciasService;
 using Xunit;
 
 namespace SOLTATRO.Tests
@@ -62,11 +63,11 @@ namespace SOLTATRO.Tests
         {
             var pendientes = TramiteService.PendientesDeImpresion(Cel, null, null);
 
-            var cels = TramiteService.ConsultarCantidadDeTramitesPorEstadosYCentroDTO(new List<string> { Pendiente, Impreso });
+            var cels = TramiteService.ConsultarCantidadDeTramitesPorEstadosYCentroDTO(new List<string> { EstadosTramite.Pendiente, EstadosTramite.Impreso });
 
             Assert.Equal(Sesion.CRI.CELs.Count, cels.Count);
             var cel = cels.Single(c => c.Codigo == Cel.Codigo);
-            Assert.Equal(new[] { Pendiente, Impreso }, cel.EstadoCantidad.Select(e => e.Estado));
+            Assert.Equal(new[] { EstadosTramite.Pendiente, EstadosTramite.Impreso }, cel.EstadoCantidad.Select(e => e.Estado));
             Assert.Equal(pendientes.Count, cel.EstadoCantidad[0].Cantidad);
             Assert.True(cel.EstadoCantidad[0].FechaMaxima >= cel.EstadoCantidad[0].FechaMinima);
             Assert.Equal(pendientes.Max(t => DateTime.ParseExact(t.FechaAutorizacion, "dd/MM/yyyy HH:mm", null)), cel.EstadoCantidad[0].FechaMaxima);
