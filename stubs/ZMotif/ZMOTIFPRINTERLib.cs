@@ -1,7 +1,7 @@
 // Plain stand-in for the card printer SDK's job interface (ZMOTIFPRINTERLib). There is no device
 // behind it: a job opens on a printer name, takes the graphic layers, prints them and then
 // reports that job done_ok through GetJobStatus (cancelled with no layers, an error on a
-// closed job). Only the members the library calls.
+// closed job, and an alarm while the job is not open). Only the members the library calls.
 using System.Collections.Generic;
 
 namespace ZMOTIFPRINTERLib
@@ -34,6 +34,7 @@ namespace ZMOTIFPRINTERLib
         private readonly List<byte[]> layers = new List<byte[]>();
         private readonly Dictionary<int, string> trabajos = new Dictionary<int, string>();
         private string impresora;
+        private const short SinConexion = 1;
 
         public Job()
         {
@@ -78,7 +79,8 @@ namespace ZMOTIFPRINTERLib
             layers.Clear();
         }
 
-        /// <summary>A job this stand-in never issued stays "in_progress".</summary>
+        /// <summary>A job this stand-in never issued stays "in_progress"; a job that is not open
+        /// answers with the no-connection alarm.</summary>
         public short GetJobStatus(int actionID, out string uuidJob, out string printingStatus, out string cardPosition, out int errorCode, out int copiesCompleted, out int copiesRequested, out string magStatus, out string contactStatus, out string contactlessStatus)
         {
             string estado;
@@ -89,7 +91,7 @@ namespace ZMOTIFPRINTERLib
             copiesRequested = 1;
             copiesCompleted = printingStatus == "done_ok" ? 1 : 0;
             magStatus = contactStatus = contactlessStatus = "idle";
-            return 0;
+            return IsOpen ? (short)0 : SinConexion;
         }
     }
 }

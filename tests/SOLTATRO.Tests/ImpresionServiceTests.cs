@@ -82,7 +82,7 @@ namespace SOLTATRO.Tests
         public void FillAgrupaLasClasesSegunSusReglas()
         {
             var licencia = ImpresionService.Fill(ConClases("B.2", "A.3", "E.2", "D.3", "A.1", "B.1", "E.1", "A.4", "D.1"));
-            Assert.Equal("A.1 A.4 B.1 D.1 D.3 E.1 E.2", licencia.Clases);
+            Assert.Equal("A.1 A.3 A.4 B.1 B.2 D.1 D.3 E.1 E.2", licencia.Clases);
             Assert.Equal(new[] { "Motocicleta.png", "Auto.png", "CamionConAcoplado.png", "MaquinariaNoAgricola.png", "Combi.png" }, licencia.Items.Select(i => i.Icono));
             Assert.Equal(new[] { "A.1", "A.4", "A.3" }, licencia.Items[0].Clases.Select(c => c.SubCodigo));
             Assert.Equal(new[] { "D.1", "D.3" }, licencia.Items[4].Clases.Select(c => c.SubCodigo));
@@ -146,20 +146,21 @@ namespace SOLTATRO.Tests
         }
 
         [Fact]
-        public void FueraDelModoDesarrolloSinImpresoraSeAbortaLaImpresion()
+        public void FueraDelModoDesarrolloUnaImpresionFallidaMarcaElTramiteConProblema()
         {
             var tramite = TramiteService.PendientesDeImpresion(Cel, null, null)[0];
             try
             {
                 Assert.False(ImpresionService.ImprimirLicenciasDeConducir(tramite, new byte[0], new byte[0], new byte[0]));
-                Assert.Equal("Se aborto la impresión.", tramite.MotivoError);
-                Assert.True(GlobalVars.CANCELAR_IMPRESION);
+                Assert.Equal("Error en la impresión.", tramite.MotivoError);
+                Assert.False(GlobalVars.CANCELAR_IMPRESION);
             }
             finally
             {
                 GlobalVars.CANCELAR_IMPRESION = false;
             }
-            Assert.Contains(TramiteService.PendientesDeImpresion(Cel, null, null), t => t.NumeroTramite == tramite.NumeroTramite);
+            Assert.Single(TramiteService.ConsultarTramitesConProblemasDeImpresion(Cel, null, null, tramite.NumeroTramite, null, null));
+            Assert.DoesNotContain(TramiteService.PendientesDeImpresion(Cel, null, null), t => t.NumeroTramite == tramite.NumeroTramite);
         }
     }
 
@@ -193,6 +194,10 @@ namespace SOLTATRO.Tests
 
             job = Trabajo(true, true, out id);
             Assert.Equal("Job Status Timeout", Assert.Throws<Exception>(() => ImpresionService.JobWait(ref job, id + 1, 1, out estado)).Message);
+
+            job.Close();
+            var espera = System.Threading.Tasks.Task.Run(() => ImpresionService.JobWait(ref job, id + 1, 2, out estado));
+            Assert.Equal("Job Status Timeout", Assert.Throws<AggregateException>(() => espera.Wait(TimeSpan.FromSeconds(10))).InnerException.Message);
 
             GlobalVars.CANCELAR_IMPRESION = true;
             try

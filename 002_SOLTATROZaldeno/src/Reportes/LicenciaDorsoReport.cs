@@ -95,8 +95,9 @@ namespace SOLTATRO.Zaldeno.Reportes
 
 			// Tramite.PDF417 must hold a decodable image at least 378 by 88 pixels, or the crop
 			// below throws; a null array throws in the MemoryStream constructor.
-			Bitmap img = new Bitmap(byteArrayToImage(Tramite.PDF417));
-			PDF417.Image = CropPDF417(img);
+			using (System.Drawing.Image imagen = byteArrayToImage(Tramite.PDF417))
+			using (Bitmap img = new Bitmap(imagen))
+				PDF417.Image = CropPDF417(img);
 		}
 
 		public System.Drawing.Bitmap CropPDF417(System.Drawing.Bitmap src)
@@ -116,10 +117,10 @@ namespace SOLTATRO.Zaldeno.Reportes
 
 			using (MemoryStream ms = new MemoryStream(byteArrayIn))
 			{
-				// Image.FromStream needs its stream open for the life of the image, and the Bitmap
-				// copy in detail_Format is taken after this using block has closed it.
-				System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-				return returnImage;
+				// Image.FromStream needs its stream open for the life of the image, so a copy is
+				// returned before this using block closes it.
+				using (System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms))
+					return new Bitmap(returnImage);
 			}
 		}
 

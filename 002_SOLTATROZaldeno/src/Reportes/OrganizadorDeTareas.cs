@@ -92,8 +92,10 @@ namespace SOLTATRO.Zaldeno.Reportes
         /// <param name="e"></param>
         private void ReporteImpresion_ReportStart( object sender, EventArgs e )
         {
-            // ReportStart fires once per run, so every page shows the same start time. Month and
-            // day are padded to two digits (5 becomes "05"); the year is not padded.
+            // ReportStart fires once per run, so every page shows the same start time and each
+            // run starts again at the first CEL. Month and day are padded to two digits (5 becomes
+            // "05"); the year is not padded.
+            index = 0;
             lblAnio.Text            = DateTime.Now.Year.ToString();
             lblMes.Text             = DateTime.Now.Month.ToString().PadLeft( 2, '0' );
             lblDia.Text             = DateTime.Now.Day.ToString().PadLeft( 2, '0' );

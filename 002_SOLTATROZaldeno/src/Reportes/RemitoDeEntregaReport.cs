@@ -92,8 +92,9 @@ namespace SOLTATRO.Zaldeno.Reportes
         private void RemitoDeEntregaReport_ReportStart(object sender, EventArgs e)
         {
             // RemitoSelected must be set before the report runs. Its Items become the data source,
-            // so one detail band prints per item.
+            // so one detail band prints per item, from the first on each run.
             this.DataSource = RemitoSelected.Items;
+            index = 0;
         }
 
         private void detail_Format(object sender, EventArgs e)
@@ -109,8 +110,8 @@ namespace SOLTATRO.Zaldeno.Reportes
 
                 liDni.Text = selected.NumeroDocumento;
                 liSexo.Text = selected.Sexo;
-                // First names come before surnames, joined by a single space.
-                ApellidoYNombre.Text = selected.Nombres + ' ' + selected.Apellidos;
+                // Surnames come before first names, as the heading reads, joined by a single space.
+                ApellidoYNombre.Text = selected.Apellidos + ' ' + selected.Nombres;
                 liTramiteNumero.Text = selected.NumeroTramiteUI.ToString();
                
 

@@ -22,9 +22,10 @@ namespace SOLTATRO.Zaldeno.Reportes
             InitializeComponent();
 
             // The icon path is the Resources folder under the DOMAIN_NAME_FOLDER setting, plus
-            // item.Icono; the file must exist there.
+            // item.Icono; the file must exist there, and it is read into memory so it is not held
+            // open.
             if (item != null && !string.IsNullOrEmpty(item.Icono))
-                Icono.Image = Image.FromFile(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono));
+                Icono.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono))));
             else
                 Icono.Image = null;
 

@@ -22,7 +22,7 @@ namespace SOLTATRO.Zaldeno.Reportes
             InitializeComponent();
 
             if (item!=null && !string.IsNullOrEmpty(item.Icono))
-                Icono.Image = Image.FromFile(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono));
+                Icono.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono))));
             else
                 Icono.Image = null;
 

@@ -167,7 +167,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 Directory.CreateDirectory(directorioExportacionReporte);
             }
 
-            var nombreReporte = "Reporte_Impresion_" + DateTime.Now.ToString("yyyyMMddhhmmss");
+            var nombreReporte = "Reporte_Impresion_" + DateTime.Now.ToString("yyyyMMddHHmmss");
 
             var efeito = new PdfExport();
             efeito.Export(ReporteImpresionReport.Document, directorioExportacionReporte + nombreReporte + ".pdf");
@@ -320,16 +320,16 @@ namespace SOLTATRO.Zaldeno.Services {
             {
                 tLigth.Items.Add(item3);
             }
-            // Remaining classes that share an icon are merged into one item. Only the class that
-            // creates the item adds its code to FrenteString, so for B.1 and B.2 together the text
-            // shows "B.1" alone. F and unknown codes map to an empty icon, so they all merge into
-            // a single item whose Icono is empty.
+            // Remaining classes that share an icon are merged into one item, and each adds its code
+            // to FrenteString, so B.1 and B.2 together show "B.1 B.2". F and unknown codes map to
+            // an empty icon, so they all merge into a single item whose Icono is empty.
             foreach (var c in tramiteCompleto.Clases)
             {
                 var icono = GetIcono(c.SubCodigo);
                 if (tLigth.Items.Exists(i => i.Icono == icono))
                 {
                     tLigth.Items.Find(i => i.Icono == icono).Clases.Add(c);
+                    FrenteString = FrenteString + " " + c.SubCodigo;
                 }
                 else
                 {
@@ -431,10 +431,12 @@ namespace SOLTATRO.Zaldeno.Services {
             Graphics g = Graphics.FromImage(image);
             // A new Bitmap starts fully transparent. Painting it white first keeps areas the
             // report leaves blank white in the saved BMP.
-            g.FillRectangle(new SolidBrush(Color.White), 0, 0, image.Width, image.Height);
+            using (var fondo = new SolidBrush(Color.White))
+                g.FillRectangle(fondo, 0, 0, image.Width, image.Height);
             // The page is scaled into the configured BMP_WIDTH x BMP_HEIGTH rectangle, and the
             // printer step later fits that image to 1024 x 648.
             page.Draw(g, new RectangleF(0, 0, width, height));
+            g.Dispose();
 
             var ms = new MemoryStream();
             image.Save(ms, ImageFormat.Bmp);
@@ -454,6 +456,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 image.Save(path, ImageFormat.Bmp);
             }
 
+            image.Dispose();
             return ms.ToArray();
         }
 
@@ -476,8 +479,10 @@ namespace SOLTATRO.Zaldeno.Services {
 
             Bitmap image = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(image);
-            g.FillRectangle(new SolidBrush(Color.White), 0, 0, image.Width, image.Height);
+            using (var fondo = new SolidBrush(Color.White))
+                g.FillRectangle(fondo, 0, 0, image.Width, image.Height);
             page.Draw(g, new RectangleF(0, 0, width, height));
+            g.Dispose();
             
             var ms = new MemoryStream();
             image.Save(ms, ImageFormat.Bmp);
@@ -494,6 +499,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 efeito.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
                 image.Save(path, ImageFormat.Bmp);
             }
+            image.Dispose();
             return ms.ToArray();
         }
 
@@ -515,8 +521,10 @@ namespace SOLTATRO.Zaldeno.Services {
 
             Bitmap image = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(image);
-            g.FillRectangle(new SolidBrush(Color.White), 0, 0, image.Width, image.Height);
+            using (var fondo = new SolidBrush(Color.White))
+                g.FillRectangle(fondo, 0, 0, image.Width, image.Height);
             page.Draw(g, new RectangleF(0, 0, width, height));
+            g.Dispose();
 
             var ms = new MemoryStream();
             image.Save(ms, ImageFormat.Bmp);
@@ -532,6 +540,7 @@ namespace SOLTATRO.Zaldeno.Services {
                 var efeito = new PdfExport();
                 efeito.Export(dorsoReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "dorso" + DateTime.Now.Ticks + ".pdf");
             }
+            image.Dispose();
             return ms.ToArray();
         }
 
@@ -544,8 +553,17 @@ namespace SOLTATRO.Zaldeno.Services {
         /// <returns></returns>
         private static bool Imprimir(byte[] frenteColor, byte[] frenteBlack, byte[] dorso)
         {
-
-            return Print(frenteColor, frenteBlack, dorso);
+            // Print reports a failure only by throwing, so it becomes false here and the caller
+            // marks the tramite with a printing problem.
+            try
+            {
+                return Print(frenteColor, frenteBlack, dorso);
+            }
+            catch (Exception ex)
+            {
+                Logguer.Log(ex.Message + "| " + (ex.InnerException != null ? ex.InnerException.Message : string.Empty), Logguer.LogTypeEnum.Error);
+                return false;
+            }
         }
 
         /// <summary>
@@ -861,8 +879,8 @@ namespace SOLTATRO.Zaldeno.Services {
                     throw;
                 }
 
-                // If not done check for timeout
-                if (_alarm == 0)
+                // If not done check for timeout; alarm 4014 counts its loops above
+                if (_alarm != 4014)
                 {
                     if (--loops <= 0)
                     {
