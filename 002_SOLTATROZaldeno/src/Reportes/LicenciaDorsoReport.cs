@@ -95,8 +95,8 @@ namespace SOLTATRO.Zaldeno.Reportes
 
 			// Tramite.PDF417 must hold a decodable image at least 378 by 88 pixels, or the crop
 			// below throws; a null array throws in the MemoryStream constructor.
-			using (System.Drawing.Image imagen = byteArrayToImage(Tramite.PDF417))
-			using (Bitmap img = new Bitmap(imagen))
+			// byteArrayToImage already returns a Bitmap copy, so it is cropped as it is.
+			using (Bitmap img = (Bitmap)byteArrayToImage(Tramite.PDF417))
 				PDF417.Image = CropPDF417(img);
 		}
 
