@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using SOLTATRO_App;
 using System.Threading;
 using System.Diagnostics;
 using SOLTATRO.Zaldeno.Core;
@@ -24,11 +23,11 @@ namespace SOLTATRO_App
                     // Reads the second character of the first argument, so a switch such as "/F"
                     // or "-D" works either case; a one-character argument throws and is logged
                     // below.
-                    if (param.ToString().Substring(1, 1).ToUpper() == "F" )
+                    if (param.Substring(1, 1).ToUpper() == "F" )
                     {
 						GlobalVars.SiModoDesarrollo = true;
 					}
-                    else if (param.ToString().Substring(1, 1).ToUpper() == "D")
+                    else if (param.Substring(1, 1).ToUpper() == "D")
 					{
 						GlobalVars.SI_MODO_DEBUG = true;
 					}

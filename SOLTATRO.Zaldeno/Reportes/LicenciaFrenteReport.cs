@@ -138,7 +138,7 @@ namespace SOLTATRO.Zaldeno.Reportes
                     labelApellido.MultiLine = true;
                     // Set once the first line break is added, so at most one "\n" is inserted;
                     // every later word goes on the second line, however long it gets.
-                    var j = false;
+                    var saltoDeLineaAgregado = false;
                     labelApellido.Text = string.Empty;
                     var words = Tramite.Apellido.Split(' ');
                     foreach (var word in words)
@@ -152,10 +152,10 @@ namespace SOLTATRO.Zaldeno.Reportes
                         }
                         else
                         {
-                            if (!j)
+                            if (!saltoDeLineaAgregado)
                             {
                                 labelApellido.Text += "\n";
-                                j = true;
+                                saltoDeLineaAgregado = true;
                             }
                             labelApellido.Text += word + " ";
                         }
@@ -180,7 +180,7 @@ namespace SOLTATRO.Zaldeno.Reportes
                 labelApellido.Text = Tramite.Apellido;
             }
 
-            labelApellido.ForeColor = ColorTranslator.FromHtml("#333132"); ;
+            labelApellido.ForeColor = ColorTranslator.FromHtml("#333132");
             labelNombre.Text = Tramite.Nombre;
             if (labelNombre.Text.Length >= 27)
                 labelNombre.Style = "font-family: Gotham Bold; font-size: 9.33px; font-weight: bold; ddo-char-set: 1";
@@ -222,9 +222,7 @@ namespace SOLTATRO.Zaldeno.Reportes
             // exactly 70 is printed uncut.
             if (labelDomicilio.Text.Length > 70)
             {
-                var a = labelDomicilio.Text.Substring(0, 67);
-                a += "...";
-                labelDomicilio.Text = a;
+                labelDomicilio.Text = labelDomicilio.Text.Substring(0, 67) + "...";
             }
 
             labelDomicilio.ForeColor = ColorTranslator.FromHtml("#333132");

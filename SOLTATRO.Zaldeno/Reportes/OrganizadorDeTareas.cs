@@ -90,7 +90,7 @@ namespace SOLTATRO.Zaldeno.Reportes
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ReporteImpresion_ReportStart( object sender, EventArgs e )
+        private void OrganizadorDeTareas_ReportStart( object sender, EventArgs e )
         {
             // ReportStart fires once per run, so every page shows the same start time and each
             // run starts again at the first CEL. Month and day are padded to two digits (5 becomes
@@ -644,7 +644,7 @@ namespace SOLTATRO.Zaldeno.Reportes
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.ReporteImpresion_ReportStart);
+			this.ReportStart += new System.EventHandler(this.OrganizadorDeTareas_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.Picture1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.Label1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.Label2)).EndInit();

@@ -76,8 +76,7 @@ namespace SOLTATRO.Zaldeno.Services {
         {
             try
             {
-                var sectionDocumentRemito = GenerateReport(remito);
-                return sectionDocumentRemito;
+                return GenerateReport(remito);
             }
             catch (Exception ex)
             {
@@ -169,8 +168,8 @@ namespace SOLTATRO.Zaldeno.Services {
 
             var nombreReporte = "Reporte_Impresion_" + DateTime.Now.ToString("yyyyMMddHHmmss");
 
-            var efeito = new PdfExport();
-            efeito.Export(ReporteImpresionReport.Document, directorioExportacionReporte + nombreReporte + ".pdf");
+            var pdfExport = new PdfExport();
+            pdfExport.Export(ReporteImpresionReport.Document, directorioExportacionReporte + nombreReporte + ".pdf");
             return ReporteImpresionReport.Document;
         }
 
@@ -451,8 +450,8 @@ namespace SOLTATRO.Zaldeno.Services {
                     Directory.CreateDirectory(path);
                 }
                 path = Path.Combine(path, "frente" + DateTime.Now.Ticks + ".bmp");
-                var efeito = new PdfExport();
-                efeito.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
+                var pdfExport = new PdfExport();
+                pdfExport.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
                 image.Save(path, ImageFormat.Bmp);
             }
 
@@ -495,8 +494,8 @@ namespace SOLTATRO.Zaldeno.Services {
                     Directory.CreateDirectory(path);
                 }
                 path = Path.Combine(path, "frente" + DateTime.Now.Ticks + ".bmp");
-                var efeito = new PdfExport();
-                efeito.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
+                var pdfExport = new PdfExport();
+                pdfExport.Export(frenteReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "frente" + DateTime.Now.Ticks + ".pdf");
                 image.Save(path, ImageFormat.Bmp);
             }
             image.Dispose();
@@ -537,8 +536,8 @@ namespace SOLTATRO.Zaldeno.Services {
                 }
                 path = Path.Combine(path, "dorso" + DateTime.Now.Ticks + ".bmp");
                 image.Save(path, ImageFormat.Bmp);
-                var efeito = new PdfExport();
-                efeito.Export(dorsoReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "dorso" + DateTime.Now.Ticks + ".pdf");
+                var pdfExport = new PdfExport();
+                pdfExport.Export(dorsoReport.Document, System.Configuration.ConfigurationManager.AppSettings["PATH_LICENCIA"].ToString() + "\\" + "dorso" + DateTime.Now.Ticks + ".pdf");
             }
             image.Dispose();
             return ms.ToArray();

@@ -157,8 +157,6 @@ namespace SOLTATRO.Zaldeno.Services
                     if (cel != null)
                         request.CodigoCel = cel.Codigo;
 
-                    request.EstadoCodigo = estadoCodigo;
-
                     respuesta = objProxy.ObtenerRemitoImpresion(request);
                 }
                 catch (Exception ex)
@@ -296,7 +294,7 @@ namespace SOLTATRO.Zaldeno.Services
         /// </summary>
         private static List<Remito> Fill(List<RemitoImpresionDTO> remitos)
         {
-            List<Remito> p = new List<Remito>();
+            List<Remito> remitosList = new List<Remito>();
 
             foreach (RemitoImpresionDTO rem in remitos)
             {
@@ -313,9 +311,9 @@ namespace SOLTATRO.Zaldeno.Services
                 // RemitoCELDTO is read without a null check, so every returned note is expected to
                 // carry its CEL.
                 remi.Cel = new CEL() { Nombre = rem.RemitoCELDTO.Descripcion, Codigo = rem.RemitoCELDTO.Codigo };
-                p.Add(remi);
+                remitosList.Add(remi);
             }
-            return p;
+            return remitosList;
         }
 
         /// <summary>
@@ -324,9 +322,9 @@ namespace SOLTATRO.Zaldeno.Services
         private static List<SOLTATRO.Zaldeno.Core.EstadoRemito> FillEstados(List<SOLTATRO.Zaldeno.LWSLImpresionDeLicencias.EstadoRemitoDTO> estados)
         {
             var estadosAux = new List<SOLTATRO.Zaldeno.Core.EstadoRemito>();
-            foreach (SOLTATRO.Zaldeno.LWSLImpresionDeLicencias.EstadoRemitoDTO estdo in estados)
+            foreach (SOLTATRO.Zaldeno.LWSLImpresionDeLicencias.EstadoRemitoDTO estado in estados)
             {
-                estadosAux.Add(new EstadoRemito() { Codigo = estdo.Codigo, Descripcion = estdo.Descripcion });
+                estadosAux.Add(new EstadoRemito() { Codigo = estado.Codigo, Descripcion = estado.Descripcion });
             }
             return estadosAux;
         }

@@ -665,7 +665,7 @@ namespace SOLTATRO.Zaldeno.Services
             // the number, the authorization date, the status, and the applicant's document and
             // sex. FechaAutorizacion and Estado are sent back as the display strings Fill
             // produced. The caller's Tramite must have Cel set.
-            LWSLImpresionDeLicencias.TramiteUIDTO tramiteDTO = new LWSLImpresionDeLicencias.TramiteUIDTO()
+            return new LWSLImpresionDeLicencias.TramiteUIDTO()
             {
                 CelCodigo = tramite.Cel.Codigo,
                 Numero = tramite.NumeroTramite,
@@ -673,8 +673,6 @@ namespace SOLTATRO.Zaldeno.Services
                 EstadoDescripcion = tramite.Estado,
                 SolicitanteDTO = new LWSLImpresionDeLicencias.SolicitanteDTO() { NumeroDocumento = tramite.NumeroDocumento, Sexo = tramite.Sexo }
             };
-
-            return tramiteDTO;
         }
 
         /// <summary>

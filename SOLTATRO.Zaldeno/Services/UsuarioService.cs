@@ -15,14 +15,14 @@ namespace SOLTATRO.Zaldeno.Services
                 SOLTATRO.Zaldeno.LWSLImpresionDeLicencias.ResponseIniciarUsuarioImpresionDTO response=null;
                 try
                 {
-                    var wsPrecampana = new LWSLImpresionDeLicencias.SistemaImpresionLicencias_SC();
-                    wsPrecampana.Url = GlobalVars.URL_SERVICIO_LICENCIAS;
+                    var servicio = new LWSLImpresionDeLicencias.SistemaImpresionLicencias_SC();
+                    servicio.Url = GlobalVars.URL_SERVICIO_LICENCIAS;
 
                     var iniciarRequest = new LWSLImpresionDeLicencias.RequestIniciarUsuarioImpresionDTO();
                     iniciarRequest.NombreUsuario = nombreUsuario;
                     iniciarRequest.Contraseña = password;
 
-                    response = wsPrecampana.IniciarSessionUsuarioImpresion(iniciarRequest);
+                    response = servicio.IniciarSessionUsuarioImpresion(iniciarRequest);
                 }
                 catch (Exception ex)
                 {
@@ -91,16 +91,16 @@ namespace SOLTATRO.Zaldeno.Services
                 SOLTATRO.Zaldeno.LWSLImpresionDeLicencias.ResponseCerrarUsuarioImpresionDTO response=null;
                 try
                 {
-                    var wsPrecampana = new LWSLImpresionDeLicencias.SistemaImpresionLicencias_SC();
-                    wsPrecampana.Url = GlobalVars.URL_SERVICIO_LICENCIAS;
+                    var servicio = new LWSLImpresionDeLicencias.SistemaImpresionLicencias_SC();
+                    servicio.Url = GlobalVars.URL_SERVICIO_LICENCIAS;
 
-                    var iniciarRequest = new LWSLImpresionDeLicencias.RequestCerrarUsuarioImpresionDTO();
+                    var cerrarRequest = new LWSLImpresionDeLicencias.RequestCerrarUsuarioImpresionDTO();
                     // Sign-out is identified by the token stored at sign-in. Nothing here clears
                     // the session after success.
-                    iniciarRequest.TokenSesion = Sesion.Token;
+                    cerrarRequest.TokenSesion = Sesion.Token;
 
 
-                    response = wsPrecampana.CerrarSesionUsuarioImpresion(iniciarRequest);
+                    response = servicio.CerrarSesionUsuarioImpresion(cerrarRequest);
                 }
                 catch (Exception ex)
                 {
