@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
 using System.Drawing;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
@@ -21,11 +20,9 @@ namespace SOLTATRO.Zaldeno.Reportes
         {
             InitializeComponent();
 
-            // The icon path is the Resources folder under the DOMAIN_NAME_FOLDER setting, plus
-            // item.Icono; the file must exist there, and it is read into memory so it is not held
-            // open.
+            // The icon file named by item.Icono must exist under DOMAIN_NAME_FOLDER\Resources.
             if (item != null && !string.IsNullOrEmpty(item.Icono))
-                Icono.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono))));
+                Icono.Image = item.LeerIcono();
             else
                 Icono.Image = null;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
 using System.Drawing;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
@@ -22,7 +21,7 @@ namespace SOLTATRO.Zaldeno.Reportes
             InitializeComponent();
 
             if (item!=null && !string.IsNullOrEmpty(item.Icono))
-                Icono.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono))));
+                Icono.Image = item.LeerIcono();
             else
                 Icono.Image = null;
 

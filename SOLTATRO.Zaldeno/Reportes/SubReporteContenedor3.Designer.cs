@@ -19,7 +19,7 @@ namespace SOLTATRO.Zaldeno.Reportes
             InitializeComponent();
 
             if (item != null && !string.IsNullOrEmpty(item.Icono))
-                    Icono2.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(System.Configuration.ConfigurationManager.AppSettings["DOMAIN_NAME_FOLDER"].ToString(), "Resources", item.Icono))));
+                    Icono2.Image = item.LeerIcono();
             else
                     Icono2.Image = null;
 

@@ -328,7 +328,6 @@ namespace SOLTATRO.Zaldeno.Services {
                 if (tLigth.Items.Exists(i => i.Icono == icono))
                 {
                     tLigth.Items.Find(i => i.Icono == icono).Clases.Add(c);
-                    FrenteString = FrenteString + " " + c.SubCodigo;
                 }
                 else
                 {
@@ -337,8 +336,8 @@ namespace SOLTATRO.Zaldeno.Services {
                         Icono = icono,
                         Clases = new List<Clase> { c }
                     });
-                    FrenteString = FrenteString + " " + c.SubCodigo;
                 }
+                FrenteString = FrenteString + " " + c.SubCodigo;
             }
             if (item4 != null)
             {
